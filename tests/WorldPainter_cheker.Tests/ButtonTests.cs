@@ -57,7 +57,7 @@ namespace WorldPainter_cheker.Tests
 			}
 
 			string ran = Path.Combine(folder, "ran");
-			for (int i = 0; i < 100 && !File.Exists(ran); i++)
+			for (int i = 0; i < 100 && (!File.Exists(ran) || new FileInfo(ran).Length == 0); i++)
 			{
 				Thread.Sleep(100);
 			}
